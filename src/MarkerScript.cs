@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MarkerScript : MonoBehaviour
+{
+    public ObjectScript objectScript;
+}

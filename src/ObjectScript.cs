@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ObjectScript : MonoBehaviour
+{
+    public int materialType;
+    public float surfaceOpacity;
+}
